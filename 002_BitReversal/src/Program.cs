@@ -24,8 +24,7 @@ namespace BitReversal
                     line = ReverseString(line);
                     // Reversed text parsed as base 2 is the bit-reversed index, e.g. "000011"
                     // becomes "110000", which is 48.
-                    int j = Convert.ToInt32(line, 2);
-                     int x= Convert.ToInt32 (j);
+                    int x = Convert.ToInt32(line, 2);
                     sw.WriteLine("entradas_rea[" + Convert.ToString(i) + "] = entradas_texto[" + Convert.ToString(x) + "];");
             }
             // Closing flushes the buffered table to disk.
